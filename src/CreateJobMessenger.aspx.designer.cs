@@ -10,8 +10,8 @@ namespace ASP {
             this.DLMessenger = target;
             target.TemplateControl = this;
             target.ApplyStyleSheetSkin(this);
-            target.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control356));
-            target.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control366));
+            target.ItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.BuildMessengerItemTemplate));
+            target.HeaderTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.BuildMessengerHeaderTemplate));
             target.EditItemTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control367));
             target.ID = "DLMessenger";
             target.RepeatColumns = 1;
@@ -710,6 +710,68 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem target = new System.Web.UI.WebControls.ListItem();
             target.Text = "Bahrain";
             return target;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control765(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control766();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control767();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3 = this.__BuildControl__control768();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.WebControls.ListItem __ctrl4 = this.__BuildControl__control769();
+            __ctrl.Add(__ctrl4);
+            System.Web.UI.WebControls.ListItem __ctrl5 = this.__BuildControl__control770();
+            __ctrl.Add(__ctrl5);
+            System.Web.UI.WebControls.ListItem __ctrl6 = this.__BuildControl__control771();
+            __ctrl.Add(__ctrl6);
+            System.Web.UI.WebControls.ListItem __ctrl7 = this.__BuildControl__control772();
+            __ctrl.Add(__ctrl7);
+            System.Web.UI.WebControls.ListItem __ctrl8 = this.__BuildControl__control773();
+            __ctrl.Add(__ctrl8);
+            System.Web.UI.WebControls.ListItem __ctrl9 = this.__BuildControl__control774();
+            __ctrl.Add(__ctrl9);
+            System.Web.UI.WebControls.ListItem __ctrl10 = this.__BuildControl__control775();
+            __ctrl.Add(__ctrl10);
+            System.Web.UI.WebControls.ListItem __ctrl11 = this.__BuildControl__control776();
+            __ctrl.Add(__ctrl11);
+            System.Web.UI.WebControls.ListItem __ctrl12 = this.__BuildControl__control777();
+            __ctrl.Add(__ctrl12);
+            System.Web.UI.WebControls.ListItem __ctrl13 = this.__BuildControl__control778();
+            __ctrl.Add(__ctrl13);
+            System.Web.UI.WebControls.ListItem __ctrl14 = this.__BuildControl__control779();
+            __ctrl.Add(__ctrl14);
+            System.Web.UI.WebControls.ListItem __ctrl15 = this.__BuildControl__control780();
+            __ctrl.Add(__ctrl15);
+            System.Web.UI.WebControls.ListItem __ctrl16 = this.__BuildControl__control781();
+            __ctrl.Add(__ctrl16);
+            System.Web.UI.WebControls.ListItem __ctrl17 = this.__BuildControl__control782();
+            __ctrl.Add(__ctrl17);
+            System.Web.UI.WebControls.ListItem __ctrl18 = this.__BuildControl__control783();
+            __ctrl.Add(__ctrl18);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControldrLocation() {
+            System.Web.UI.WebControls.DropDownList target = new System.Web.UI.WebControls.DropDownList();
+            this.drLocation = target;
+            target.ApplyStyleSheetSkin(this);
+            target.ID = "drLocation";
+            target.CssClass = "Form_fields";
+            target.Width = new System.Web.UI.WebControls.Unit(217, System.Web.UI.WebControls.UnitType.Pixel);
+            this.__BuildControl__control765(target.Items);
+            return target;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control707(System.Web.UI.WebControls.TableItemStyle target) {
+            target.BackColor = System.Drawing.Color.WhiteSmoke;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control708(System.Web.UI.WebControls.TableItemStyle target) {
+            target.BackColor = System.Drawing.Color.White;
         }
     }
 }

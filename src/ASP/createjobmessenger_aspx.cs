@@ -12,6 +12,149 @@ namespace ASP {
     public partial class createjobmessenger_aspx : CreateJobMessenger, System.Web.IHttpHandler {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1004() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "Min Exp";
+            __ctrl.Value = "Min Exp";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1005() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "0";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1006() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "1";
+            __ctrl.Value = "1";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1007() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "2";
+            __ctrl.Value = "2";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1008() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "3";
+            __ctrl.Value = "3";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1009() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "4";
+            __ctrl.Value = "4";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1010() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "5";
+            __ctrl.Value = "5";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1011() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "6";
+            __ctrl.Value = "6";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1012() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "7";
+            __ctrl.Value = "7";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1013() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "8";
+            __ctrl.Value = "8";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1014() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "9";
+            __ctrl.Value = "9";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1015() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "10";
+            __ctrl.Value = "10";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1016() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "11";
+            __ctrl.Value = "11";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1017() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "12";
+            __ctrl.Value = "12";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1018() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "13";
+            __ctrl.Value = "13";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control1019() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "14";
+            __ctrl.Value = "14";
+            return __ctrl;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1020() {
             System.Web.UI.WebControls.ListItem __ctrl;
             __ctrl = new System.Web.UI.WebControls.ListItem();

@@ -12,6 +12,46 @@ namespace ASP {
     
     public partial class createjobmessenger_aspx : CreateJobMessenger, System.Web.IHttpHandler {
         
+        private static bool @__initialized;
+        
+        private static object @__fileDependencies;
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public createjobmessenger_aspx() {
+            string[] dependencies;
+            ((CreateJobMessenger)(this)).AppRelativeVirtualPath = "~/CreateJobMessenger.aspx";
+            if ((createjobmessenger_aspx.@__initialized == false)) {
+                dependencies = new string[1];
+                dependencies[0] = "~/CreateJobMessenger.aspx";
+                createjobmessenger_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                createjobmessenger_aspx.@__initialized = true;
+            }
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Create Job Messenger"));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            System.Web.UI.HtmlControls.HtmlHead __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
+            System.Web.UI.HtmlControls.HtmlTitle __ctrl1 = this.__BuildControl__control3();
+            __parser.AddParsedSubObject(__ctrl1);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <script type=\"text/javascript\">\r\n    function MessengerName()\r\n    {\r\n  " +
+                        "      if (document.getElementById(\"txtMessName\").value == \"\")\r\n        {\r\n            alert(\"P" +
+                        "lease Enter Messenger Name\");\r\n            return false;\r\n        }\r\n        return true;\r\n    }\r\n " +
+                        "   </script>\r\n"));
+            return __ctrl;
+        }
+        
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control1075() {
             System.Web.UI.WebControls.ListItem __ctrl;
@@ -161,21 +201,21 @@ namespace ASP {
             __ctrl.ID = "form1";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    <div align=\"center\" style=\"text-align: center\">\r\n        "));
-            control_header_seeker_ascx __ctrl1 = this.__BuildControlHeader_Seeker1();
+            control_header_seeker_ascx __ctrl1 = this.BuildHeaderSeekerControl();
             __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        <br />\r\n        <br />\r\n        "));
-            Microsoft.Web.UI.ScriptManager __ctrl2 = this.__BuildControlScriptManager1();
+            Microsoft.Web.UI.ScriptManager __ctrl2 = this.BuildScriptManager();
             __parser.AddParsedSubObject(__ctrl2);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                     \r\n        "));
-            System.Web.UI.WebControls.Label __ctrl3 = this.__BuildControllblMsg();
+            System.Web.UI.WebControls.Label __ctrl3 = this.BuildMessageLabel();
             __parser.AddParsedSubObject(__ctrl3);
-            System.Web.UI.WebControls.HiddenField __ctrl4 = this.__BuildControlHiddenField1();
+            System.Web.UI.WebControls.HiddenField __ctrl4 = this.BuildHiddenField();
             __parser.AddParsedSubObject(__ctrl4);
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(22949, 2049, true));
-            control_candidatewelcome_ascx __ctrl5 = this.__BuildControlCandidateWelcome1();
+            control_candidatewelcome_ascx __ctrl5 = this.BuildCandidateWelcomeControl();
             __parser.AddParsedSubObject(__ctrl5);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                    <tr>\r\n                        <td align=\"center\" colspan=\"1\" style=\"text-align: left;BORDER-RIGHT: #d2d2d2 1px solid\" valign=\"top\">\r\n                            "));
-            control_candidatenavigate_ascx __ctrl6 = this.__BuildControlCandidateNavigate1();
+            control_candidatenavigate_ascx __ctrl6 = this.BuildCandidateNavigateControl();
             __parser.AddParsedSubObject(__ctrl6);
             __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(24998, 1185, true));
             Microsoft.Web.UI.UpdatePanel __ctrl7 = this.__BuildControlUpdatePanel1();
@@ -209,7 +249,6 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            this.SetStringResourcePointer(__stringResource, 0);
             this.__BuildControlTree(this);
             this.AddWrappedFileDependencies(__fileDependencies);
             this.Request.ValidateInput();
