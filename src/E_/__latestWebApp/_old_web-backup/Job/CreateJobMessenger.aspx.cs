@@ -111,7 +111,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
             sqlCon.Open();
             string sqlstr = "select Name,CanID,Profession,Skill,Experience,Location,ExperienceMax from JobMessenger where CanID=@CanID";
             SqlCommand sqlCom = new SqlCommand(sqlstr, sqlCon);
-            sqlCom.Parameters.AddWithValue("@CanID", Session["CanID"].ToString());
+            sqlCom.Parameters.AddWithValue("@CanID", Session["uid"].ToString());
             SqlDataAdapter sqlAdp = new SqlDataAdapter();
             DataSet dSet = new DataSet();
             sqlAdp.SelectCommand = sqlCom;
