@@ -1043,7 +1043,7 @@ namespace ASP {
             #line default
             #line hidden
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(19535, 642, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table width=\"100%\" cellpadding=\"3\" cellspacing=\"0\">\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Messenger Name</td>\r\n<td align=\"left\">"));
             
             #line 137 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.TextBox tmp29 = ( this.__BuildControltxtMessName() );
@@ -1051,7 +1051,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp29);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(20177, 526, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Candidate ID</td>\r\n<td align=\"left\">"));
             
             #line 740 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.Label tmp30 = ( this.__BuildControllblCanID() );
@@ -1059,7 +1059,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp30);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(20703, 425, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Profession</td>\r\n<td align=\"left\">"));
             
             #line 144 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.DropDownList tmp31 = ( this.__BuildControldrProfessional() );
@@ -1067,7 +1067,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp31);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(21128, 446, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Skill</td>\r\n<td align=\"left\">"));
             
             #line 156 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.DropDownList tmp32 = ( this.__BuildControldrSkill() );
@@ -1075,7 +1075,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp32);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(21574, 476, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Location</td>\r\n<td align=\"left\">"));
             
             #line 168 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.DropDownList tmp33 = ( this.__BuildControldrLocation() );
@@ -1083,7 +1083,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp33);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(22050, 470, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Min Experience</td>\r\n<td align=\"left\">"));
             
             #line 182 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.DropDownList tmp34 = ( this.__BuildControldrJobExp() );
@@ -1091,7 +1091,7 @@ namespace ASP {
             #line default
             #line hidden
             __parser.AddParsedSubObject(tmp34);
-            __parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(22520, 429, true));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Max Experience</td>\r\n<td align=\"left\">"));
             
             #line 189 "C:\Documents and Settings\user\Desktop\project3\createjobmessenger.aspx"
              System.Web.UI.WebControls.DropDownList tmp35 = ( this.__BuildControldrJobExp1() );

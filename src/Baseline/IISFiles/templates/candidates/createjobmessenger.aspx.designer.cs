@@ -221,17 +221,17 @@ namespace ASP {
             IParserAccessor parser = container;
             const string buttonSeparator = "&nbsp;\r\n                                                                    ";
 
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(1828, 1014, true));
+            parser.AddParsedSubObject(new LiteralControl("\r\n<table width=\"100%\" cellpadding=\"3\" cellspacing=\"0\" style=\"border: 1px solid #0066cc\">\r\n<tr>\r\n<td colspan=\"2\" align=\"left\" style=\"background-color: #0066cc\">"));
             parser.AddParsedSubObject(BuildMessengerNameLabel());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(2842, 3788, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\" style=\"width: 120px\">Profession</td>\r\n<td align=\"left\">"));
             parser.AddParsedSubObject(BuildProfessionLabel());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(6630, 655, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Skill</td>\r\n<td align=\"left\">"));
             parser.AddParsedSubObject(BuildSkillLabel());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7285, 660, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Experience</td>\r\n<td align=\"left\">"));
             parser.AddParsedSubObject(BuildExperienceLabel());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(7945, 658, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td class=\"fieldname\" align=\"left\">Location</td>\r\n<td align=\"left\">"));
             parser.AddParsedSubObject(BuildLocationLabel());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(8603, 1030, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n<tr>\r\n<td colspan=\"2\" align=\"center\">"));
             parser.AddParsedSubObject(BuildRemoveMessengerButton());
             parser.AddParsedSubObject(new LiteralControl(buttonSeparator));
             parser.AddParsedSubObject(BuildUpdateMessengerButton());
@@ -239,7 +239,7 @@ namespace ASP {
             parser.AddParsedSubObject(BuildAddNewMessengerButton());
             parser.AddParsedSubObject(new LiteralControl(buttonSeparator));
             parser.AddParsedSubObject(BuildViewJobsButton());
-            parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(9633, 1363, true));
+            parser.AddParsedSubObject(new LiteralControl("</td>\r\n</tr>\r\n</table>\r\n"));
         }
 
         private void BuildMessengerHeaderTemplate(Control container) {
