@@ -11,9 +11,9 @@ SITE_URL=http://127.0.0.1:$WEB_PORT/
 PIDS=()
 
 install_packages() {
-    if ! command -v fastcgi-mono-server4 >/dev/null || ! command -v nginx >/dev/null; then
+    if ! command -v fastcgi-mono-server4 >/dev/null || ! command -v nginx >/dev/null || ! command -v curl >/dev/null; then
         apt-get update
-        DEBIAN_FRONTEND=noninteractive apt-get install -y mono-fastcgi-server4 nginx-light \
+        DEBIAN_FRONTEND=noninteractive apt-get install -y mono-fastcgi-server4 nginx-light curl \
             libmono-system-data4.0-cil libmono-system-drawing4.0-cil libmono-system-web-extensions4.0-cil
     fi
 }
@@ -55,4 +55,13 @@ stop_stack() {
         kill "${PIDS[@]}" 2>/dev/null || true
         wait "${PIDS[@]}" 2>/dev/null || true
     fi
+}
+
+# Installs and builds, then starts the stack until this shell exits (Ctrl-C included).
+run_stack() {
+    install_packages
+    build
+    trap stop_stack EXIT
+    trap "exit 130" INT TERM
+    start_stack
 }

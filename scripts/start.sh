@@ -1,11 +1,7 @@
 #!/usr/bin/env bash
 # Installs what is missing, builds, and serves the site until Ctrl-C.
 source "$(dirname "$0")/stack.sh"
-install_packages
-build
-trap stop_stack EXIT
-trap "exit 130" INT TERM
-start_stack
+run_stack
 echo "Sign in (stand-in): ${SITE_URL}home.aspx"
 echo "Job Messenger:      ${SITE_URL}CreateJobMessenger.aspx"
 echo "Ctrl-C stops the site."

@@ -1,9 +1,5 @@
 #!/usr/bin/env bash
 # Installs what is missing, builds, starts the stack, runs the tests against it, and stops it.
 source "$(dirname "$0")/stack.sh"
-install_packages
-build
-trap stop_stack EXIT
-trap "exit 130" INT TERM
-start_stack
+run_stack
 SITE_URL=$SITE_URL dotnet test "$TOP/tests/JobMessenger.Tests"

@@ -59,16 +59,16 @@ public class SiteClient
     {
         int at = Html.IndexOf(">" + messenger + "</span>", StringComparison.Ordinal);
         Assert.True(at >= 0, messenger + " is not listed");
-        var link = new Regex("__doPostBack\\(&#39;([^&]+)&#39;,&#39;&#39;\\)\">" + Regex.Escape(text) + "<|__doPostBack\\('([^']+)',''\\)\">" + Regex.Escape(text) + "<").Match(Html, at);
+        var link = new Regex("__doPostBack\\(&#39;([^&]+)&#39;,&#39;&#39;\\)\"[^>]*>" + Regex.Escape(text) + "<").Match(Html, at);
         Assert.True(link.Success, text + " link not found");
-        return link.Groups[1].Success ? link.Groups[1].Value : link.Groups[2].Value;
+        return link.Groups[1].Value;
     }
 
     public string Text(string id)
     {
-        var match = Regex.Match(Html, "<span id=\"" + Regex.Escape(id) + "\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
+        var match = Regex.Match(Html, "<span id=\"" + Regex.Escape(id) + "(_\\d+)?\"[^>]*>(.*?)</span>", RegexOptions.Singleline);
         Assert.True(match.Success, id + " not found");
-        return WebUtility.HtmlDecode(match.Groups[1].Value);
+        return WebUtility.HtmlDecode(match.Groups[2].Value);
     }
 
     // The options (value, text) of a list, and its selected value.
