@@ -50,8 +50,9 @@ class Program
                     WriteMessage(stream, reply.ToArray());
                 }
             }
-            catch (IOException)
+            catch (Exception ex) when (ex is IOException || ex is NotSupportedException)
             {
+                Console.WriteLine("connection closed: " + ex.Message);
             }
         }
     }
