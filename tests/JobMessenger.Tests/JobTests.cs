@@ -79,10 +79,10 @@ public class JobTests
     {
         var site = await SignedIn();
         await site.Select("drProfessional", Mobile);
-        Assert.Equal(new[] { "Select Skill", "ASP.NET", "C#", "Java", "SQL Server" }, site.Options("drSkill").Select(o => o.Text));
+        Assert.Equal(new[] { "Select Skill", "ASP.NET", "C#", "Java", "SQL Server" }, site.Options("drSkill"));
 
         await site.Select("drProfessional", Audit);
-        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options("drSkill").Select(o => o.Text));
+        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options("drSkill"));
     }
 
     [Fact]
@@ -99,7 +99,7 @@ public class JobTests
         Assert.Equal("Albania", site.Selected("DLMessenger$ctl01$drLocation"));
 
         await site.Select("DLMessenger$ctl01$drProfessionalEdit", Audit);
-        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options("DLMessenger$ctl01$drSkill").Select(o => o.Text));
+        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options("DLMessenger$ctl01$drSkill"));
     }
 
     [Fact]

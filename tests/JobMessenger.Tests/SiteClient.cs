@@ -71,11 +71,11 @@ public class SiteClient
         return WebUtility.HtmlDecode(match.Groups[2].Value);
     }
 
-    // The options (value, text) of a list, and its selected value.
-    public List<(string Value, string Text)> Options(string name)
+    // The texts of a list's options, and its selected value.
+    public List<string> Options(string name)
     {
-        return Regex.Matches(SelectBody(name), "<option([^>]*)>(.*?)</option>", RegexOptions.Singleline)
-            .Select(m => (WebUtility.HtmlDecode(Attribute(m.Groups[1].Value, "value")), WebUtility.HtmlDecode(m.Groups[2].Value)))
+        return Regex.Matches(SelectBody(name), "<option[^>]*>(.*?)</option>", RegexOptions.Singleline)
+            .Select(m => WebUtility.HtmlDecode(m.Groups[1].Value))
             .ToList();
     }
 
