@@ -86,20 +86,26 @@ public class JobTests
     }
 
     [Fact]
-    public async Task Edit_ShowsTheRowInTheEditTemplate_AndProfessionReloadsSkills()
+    public async Task Edit_ShowsItsOwnRowInTheEditTemplate_AndProfessionReloadsSkills()
     {
         var site = await SignedIn();
-        string name = SiteClient.NewId("M");
-        await Add(site, name);
+        string first = SiteClient.NewId("M"), second = SiteClient.NewId("M");
+        await Add(site, first);
+        await site.PostBack(eventTarget: site.Link(first, "Add New Messenger"));
+        await Add(site, second, Audit, "Taxation", "Angola", "3", "7");
 
-        await site.PostBack(eventTarget: site.Link(name, "Edit Messenger"));
-        Assert.Equal(name, site.Text("DLMessenger_ctl01_lblMessNameEdit"));
-        Assert.Equal("73", site.Selected("DLMessenger$ctl01$drProfessionalEdit"));
-        Assert.Equal("C#", site.Selected("DLMessenger$ctl01$drSkill"));
-        Assert.Equal("Albania", site.Selected("DLMessenger$ctl01$drLocation"));
+        string edit = site.Link(second, "Edit Messenger");
+        string row = edit.Substring(0, edit.LastIndexOf('$') + 1);
+        await site.PostBack(eventTarget: edit);
+        Assert.Equal(second, site.Text(row.Replace('$', '_') + "lblMessNameEdit"));
+        Assert.Equal(Audit, site.Selected(row + "drProfessionalEdit"));
+        Assert.Equal("Taxation", site.Selected(row + "drSkill"));
+        Assert.Equal("3", site.Selected(row + "drJobExp"));
+        Assert.Equal("7", site.Selected(row + "drJobExp1"));
+        Assert.Equal("Angola", site.Selected(row + "drLocation"));
 
-        await site.Select("DLMessenger$ctl01$drProfessionalEdit", Audit);
-        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options("DLMessenger$ctl01$drSkill"));
+        await site.Select(row + "drProfessionalEdit", Mobile);
+        Assert.Equal(new[] { "Select Skill", "ASP.NET", "C#", "Java", "SQL Server" }, site.Options(row + "drSkill"));
     }
 
     [Fact]

@@ -551,20 +551,21 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
 
         if (e.Item.ItemType == ListItemType.EditItem)
         {
+            DataRowView drvMessenger = (DataRowView)e.Item.DataItem;
             DropDownList drProfEdit = (DropDownList)e.Item.FindControl("drProfessionalEdit");
-            ListItem liProf = drProfEdit.Items.FindByText(this.ViewState["lblProf"].ToString().Trim());
+            ListItem liProf = drProfEdit.Items.FindByText(drvMessenger["Profession"].ToString().Trim());
             drProfEdit.SelectedIndex = drProfEdit.Items.IndexOf(liProf);
 
             DropDownList drMinJobExp = (DropDownList)e.Item.FindControl("drJobExp");
-            ListItem liMinExp = drMinJobExp.Items.FindByText(this.ViewState["ExpMin"].ToString().Trim());
+            ListItem liMinExp = drMinJobExp.Items.FindByText(drvMessenger["Experience"].ToString().Trim());
             drMinJobExp.SelectedIndex = drMinJobExp.Items.IndexOf(liMinExp);
 
             DropDownList drMaxJobExp = (DropDownList)e.Item.FindControl("drJobExp1");
-            ListItem liMaxExp = drMaxJobExp.Items.FindByText(this.ViewState["ExpMax"].ToString().Trim());
+            ListItem liMaxExp = drMaxJobExp.Items.FindByText(drvMessenger["ExperienceMax"].ToString().Trim());
             drMaxJobExp.SelectedIndex = drMaxJobExp.Items.IndexOf(liMaxExp);
 
             DropDownList drLocation = (DropDownList)e.Item.FindControl("drLocation");
-            ListItem liLocation = drLocation.Items.FindByText(this.ViewState["lblLoc"].ToString().Trim());
+            ListItem liLocation = drLocation.Items.FindByText(drvMessenger["Location"].ToString().Trim());
             drLocation.SelectedIndex = drLocation.Items.IndexOf(liLocation);
 
             string strCon = GlobalConnection.common();
@@ -594,7 +595,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                 drSkillEdit.DataSource = dSet;
                 drSkillEdit.DataBind();
                 drSkillEdit.Items.Insert(0, new ListItem("Select Skill", " "));
-                ListItem liSkill = drSkillEdit.Items.FindByText(this.ViewState["lblSkill"].ToString().Trim());
+                ListItem liSkill = drSkillEdit.Items.FindByText(drvMessenger["Skill"].ToString().Trim());
                 drSkillEdit.SelectedIndex = drSkillEdit.Items.IndexOf(liSkill);
             }
             catch (Exception ex)
