@@ -90,22 +90,21 @@ public class JobTests
     {
         var site = await SignedIn();
         string first = SiteClient.NewId("M"), second = SiteClient.NewId("M");
-        await Add(site, first);
-        await site.PostBack(eventTarget: site.Link(first, "Add New Messenger"));
-        await Add(site, second, Audit, "Taxation", "Angola", "3", "7");
+        await Add(site, first, Audit, "Taxation", "Angola", "3", "7");
+        await AddAnother(site, first, second);
 
         string edit = site.Link(second, "Edit Messenger");
         string row = edit.Substring(0, edit.LastIndexOf('$') + 1);
         await site.PostBack(eventTarget: edit);
         Assert.Equal(second, site.Text(row.Replace('$', '_') + "lblMessNameEdit"));
-        Assert.Equal(Audit, site.Selected(row + "drProfessionalEdit"));
-        Assert.Equal("Taxation", site.Selected(row + "drSkill"));
-        Assert.Equal("3", site.Selected(row + "drJobExp"));
-        Assert.Equal("7", site.Selected(row + "drJobExp1"));
-        Assert.Equal("Angola", site.Selected(row + "drLocation"));
+        Assert.Equal(Mobile, site.Selected(row + "drProfessionalEdit"));
+        Assert.Equal("C#", site.Selected(row + "drSkill"));
+        Assert.Equal("2", site.Selected(row + "drJobExp"));
+        Assert.Equal("5", site.Selected(row + "drJobExp1"));
+        Assert.Equal("Albania", site.Selected(row + "drLocation"));
 
-        await site.Select(row + "drProfessionalEdit", Mobile);
-        Assert.Equal(new[] { "Select Skill", "ASP.NET", "C#", "Java", "SQL Server" }, site.Options(row + "drSkill"));
+        await site.Select(row + "drProfessionalEdit", Audit);
+        Assert.Equal(new[] { "Select Skill", "Auditing", "Taxation" }, site.Options(row + "drSkill"));
     }
 
     [Fact]
