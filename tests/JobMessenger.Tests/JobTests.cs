@@ -155,6 +155,23 @@ public class JobTests
     }
 
     [Fact]
+    public async Task NameWithMarkup_IsListedEncoded_AndStillUpdatesAndDeletes()
+    {
+        var site = await SignedIn();
+        string name = "R&D " + SiteClient.NewId("M"), listed = name.Replace("&", "&amp;");
+        await Add(site, name);
+        Assert.Contains(">" + listed + "</span>", site.Html);
+
+        await site.PostBack(eventTarget: site.Link(listed, "Edit Messenger"));
+        await site.PostBack(eventTarget: "DLMessenger$ctl01$lnkUpdateMess");
+        Assert.Contains(listed + " Updated Successfully", site.Html);
+
+        await site.PostBack(eventTarget: site.Link(listed, "Delete Messenger"));
+        await site.Get("CreateJobMessenger.aspx");
+        Assert.DoesNotContain(listed, site.Html);
+    }
+
+    [Fact]
     public async Task New_ShowsTheAddForm()
     {
         var site = await SignedIn();

@@ -135,7 +135,7 @@ namespace ASP {
         public void MessengerNameLabel_DataBinding(object sender, EventArgs e) {
             Label label = (Label)sender;
             if (this.Page.GetDataItem() != null) {
-                label.Text = Convert.ToString(this.Eval("Name"), CultureInfo.CurrentCulture);
+                label.Text = System.Web.HttpUtility.HtmlEncode(Convert.ToString(this.Eval("Name"), CultureInfo.CurrentCulture));
             }
         }
 
@@ -262,7 +262,7 @@ namespace ASP {
         public void MessengerNameEditLabel_DataBinding(object sender, EventArgs e) {
             Label label = (Label)sender;
             if (this.Page.GetDataItem() != null) {
-                label.Text = Convert.ToString(this.Eval("Name"), CultureInfo.CurrentCulture);
+                label.Text = System.Web.HttpUtility.HtmlEncode(Convert.ToString(this.Eval("Name"), CultureInfo.CurrentCulture));
             }
         }
 

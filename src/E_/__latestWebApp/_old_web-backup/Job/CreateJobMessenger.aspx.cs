@@ -368,7 +368,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                 sqlCon.Open();
                 string sqlstr = "delete from JobMessenger where Name=@Name";
                 sqlCom = new SqlCommand(sqlstr, sqlCon);
-                sqlCom.Parameters.AddWithValue("@Name", lblMessName.Text.Trim());
+                sqlCom.Parameters.AddWithValue("@Name", System.Web.HttpUtility.HtmlDecode(lblMessName.Text.Trim()));
                 int iFlag = sqlCom.ExecuteNonQuery();
                 if (iFlag == 1)
                 {
@@ -431,7 +431,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                 sqlCom.Parameters.AddWithValue("@Experience", drJobExp.SelectedItem.Text.Trim());
                 sqlCom.Parameters.AddWithValue("@Location", drLocation.SelectedItem.Text.Trim());
                 sqlCom.Parameters.AddWithValue("@ExperienceMax", drJobExp1.SelectedItem.Text.Trim());
-                sqlCom.Parameters.AddWithValue("@Name", lblMessNameEdit.Text.Trim());
+                sqlCom.Parameters.AddWithValue("@Name", System.Web.HttpUtility.HtmlDecode(lblMessNameEdit.Text.Trim()));
                 int iFlag = sqlCom.ExecuteNonQuery();
                 if (iFlag == 1)
                 {
