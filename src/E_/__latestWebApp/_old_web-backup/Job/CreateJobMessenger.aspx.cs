@@ -12,8 +12,8 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
     #region Page Load Event
     protected void Page_Load(object sender, EventArgs e)
     {
-        btnAdd.Attributes.Add("OnClick", "JavaScript:window.confirm('Are You Sure')");
-        btnAdd.Attributes.Add("OnClick", "JavaScript:return MessengerName()");
+        btnAdd.Attributes.Add("OnClick", "JavaScript:return window.confirm('Are You Sure')");
+        btnAdd.Attributes["OnClick"] += " && MessengerName()";
         if (Session["uid"] != null)
         {
             lblCanID.Text = Session["uid"].ToString();
@@ -443,7 +443,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                 else
                 {
                     DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Error While Editing Messenger</font>";
-                    DLMessenger.EditItemIndex = 1;
+                    DLMessenger.EditItemIndex = e.Item.ItemIndex;
                 }
             }
             catch (SqlException ex)
