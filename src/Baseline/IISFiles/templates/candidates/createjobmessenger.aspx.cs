@@ -16,17 +16,24 @@ public partial class CreateJobMessenger : System.Web.UI.Page
         if (intGetJobSeekerId > 0)
         {
             SqlConnection con = Global.OpenConnection();
-            SqlCommand cmd = new SqlCommand("SPAP_AddNewJobSeekerMessenger", con);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
-            cmd.Parameters.Add("@cvStrMessengerName", lblMessName.Text);
-            cmd.Parameters.Add("@cvStrProfession", ddlProfession.SelectedValue);
-            cmd.Parameters.Add("@cvStrSkills", txtSkill.Text);
-            cmd.Parameters.Add("@cvStrExp", Convert.ToInt32(ddlExp.SelectedValue));
-            cmd.Parameters.Add("@cvStrExpMax", Convert.ToInt32(ddlExpMax.SelectedValue));
-            cmd.Parameters.Add("@cvStrLocation", ddlLocation.SelectedValue);
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                SqlCommand cmd = new SqlCommand("SPAP_AddNewJobSeekerMessenger", con);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
+                cmd.Parameters.Add("@cvStrMessengerName", lblMessName.Text);
+                cmd.Parameters.Add("@cvStrMessengerAccount", txtMassName.Text);
+                cmd.Parameters.Add("@cvStrProfession", ddlProfession.SelectedValue);
+                cmd.Parameters.Add("@cvStrSkills", txtSkill.Text);
+                cmd.Parameters.Add("@cvStrExp", Convert.ToInt32(ddlExp.SelectedValue));
+                cmd.Parameters.Add("@cvStrExpMax", Convert.ToInt32(ddlExpMax.SelectedValue));
+                cmd.Parameters.Add("@cvStrLocation", ddlLocation.SelectedValue);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
     }
 
@@ -39,19 +46,24 @@ public partial class CreateJobMessenger : System.Web.UI.Page
         if (intGetJobSeekerId > 0)
         {
             SqlConnection con = Global.OpenConnection();
-            SqlCommand cmd = new SqlCommand("SPAP_GetJobSeekerMessenger", con);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
-            cmd.ExecuteNonQuery();
+            try
+            {
+                SqlCommand cmd = new SqlCommand("SPAP_GetJobSeekerMessenger", con);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
+                cmd.ExecuteNonQuery();
 
-            SqlDataAdapter adp = new SqlDataAdapter(cmd);
-            DataSet ds = new DataSet();
-            adp.Fill(ds);
+                SqlDataAdapter adp = new SqlDataAdapter(cmd);
+                DataSet ds = new DataSet();
+                adp.Fill(ds);
 
-            DListUserMessenger.DataSource = ds;
-            DListUserMessenger.DataBind();
-
-            con.Close();
+                DListUserMessenger.DataSource = ds;
+                DListUserMessenger.DataBind();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
     }
 
@@ -65,12 +77,18 @@ public partial class CreateJobMessenger : System.Web.UI.Page
         if (intGetJobSeekerId > 0)
         {
             SqlConnection con = Global.OpenConnection();
-            SqlCommand cmd = new SqlCommand("SPAP_DeleteJobSeekerMessenger", con);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
-            cmd.Parameters.Add("@cvxJobSeekerMessengerId", commandArgument);
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                SqlCommand cmd = new SqlCommand("SPAP_DeleteJobSeekerMessenger", con);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
+                cmd.Parameters.Add("@cvxJobSeekerMessengerId", commandArgument);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
     }
 
@@ -83,19 +101,25 @@ public partial class CreateJobMessenger : System.Web.UI.Page
         if (intGetJobSeekerId > 0)
         {
             SqlConnection con = Global.OpenConnection();
-            SqlCommand cmd = new SqlCommand("SPAP_UpdateJobSeekerMessenger", con);
-            cmd.CommandType = CommandType.StoredProcedure;
-            cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
-            cmd.Parameters.Add("@cvMessengerId", HiddenField1.Value);
-            cmd.Parameters.Add("@cvMessengerName", lblMessNameEdit.Text);
-            cmd.Parameters.Add("@cvMessengerAccount", txtMassName.Text);
-            cmd.Parameters.Add("@cvMessProfession", ddlProfessionEdit.SelectedValue);
-            cmd.Parameters.Add("@cvMessSkill", txtMessSkills.Text);
-            cmd.Parameters.Add("@cvMessExp", Convert.ToInt32(ddlExperienceFrmEdit.SelectedValue));
-            cmd.Parameters.Add("@cvMessExpMax", Convert.ToInt32(ddlExperienceToEdit.SelectedValue));
-            cmd.Parameters.Add("@cvMessLocation", ddlLocationEdit.SelectedValue);
-            cmd.ExecuteNonQuery();
-            con.Close();
+            try
+            {
+                SqlCommand cmd = new SqlCommand("SPAP_UpdateJobSeekerMessenger", con);
+                cmd.CommandType = CommandType.StoredProcedure;
+                cmd.Parameters.Add("@cvxJobSeekerID", intGetJobSeekerId);
+                cmd.Parameters.Add("@cvMessengerId", HiddenField1.Value);
+                cmd.Parameters.Add("@cvMessengerName", HttpUtility.HtmlDecode(lblMessNameEdit.Text));
+                cmd.Parameters.Add("@cvMessengerAccount", txtMassName.Text);
+                cmd.Parameters.Add("@cvMessProfession", ddlProfessionEdit.SelectedValue);
+                cmd.Parameters.Add("@cvMessSkill", txtMessSkills.Text);
+                cmd.Parameters.Add("@cvMessExp", Convert.ToInt32(ddlExperienceFrmEdit.SelectedValue));
+                cmd.Parameters.Add("@cvMessExpMax", Convert.ToInt32(ddlExperienceToEdit.SelectedValue));
+                cmd.Parameters.Add("@cvMessLocation", ddlLocationEdit.SelectedValue);
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
     }
 
@@ -174,6 +198,18 @@ public partial class CreateJobMessenger : System.Web.UI.Page
     /// <param name="e"></param>
     protected void lnkUpdateMessenger_Click(object sender, EventArgs e)
     {
+        if (ddlProfessionEdit.SelectedValue == "-1")
+        {
+            lblMsg.Text = "Please select your profession";
+            return;
+        }
+
+        if (ddlLocationEdit.SelectedValue == "-1")
+        {
+            lblMsg.Text = "Please select your location";
+            return;
+        }
+
         tblAddMessenger.Visible = true;
         tblEditSessenger.Visible = false;
         UpdateMessengerCommand();
@@ -214,22 +250,12 @@ public partial class CreateJobMessenger : System.Web.UI.Page
         {
             case "Edit":
                 {
-                    if (ddlProfessionEdit.SelectedValue == "-1")
-                    {
-                        lblMsg.Text = "Please select your profession";
-                        return;
-                    }
-
-                    if (ddlLocationEdit.SelectedValue == "-1")
-                    {
-                        lblMsg.Text = "Please select your location";
-                        return;
-                    }
-
                     int intMessId = Convert.ToInt32(DListUserMessenger.DataKeys[e.Item.ItemIndex]);
                     HiddenField1.Value = intMessId.ToString();
                     ddlLocationEdit.SelectedValue = ((Label)e.Item.FindControl("lblLocation")).Text;
-                    ddlExperienceFrmEdit.SelectedValue = ((Label)e.Item.FindControl("lblExp")).Text;
+                    string[] strExp = ((Label)e.Item.FindControl("lblExp")).Text.Split(' ');
+                    ddlExperienceFrmEdit.SelectedValue = strExp[0];
+                    ddlExperienceToEdit.SelectedValue = strExp[2];
                     ddlProfessionEdit.SelectedValue = ((Label)e.Item.FindControl("lblProfession")).Text;
                     txtMessSkills.Text = HttpUtility.HtmlDecode(((Label)e.Item.FindControl("lblSkill")).Text);
                     lblMessNameEdit.Text = ((Label)e.Item.FindControl("lblMessName")).Text;
