@@ -72,7 +72,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
     #endregion
 
     #region SELECTING ALL SKILLS
-    private void SelectSkills1()
+    private void SelectAllSkills()
     {
         string strCon = GlobalConnection.common();
         SqlConnection sqlCon = new SqlConnection(strCon);
@@ -142,9 +142,9 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
     #endregion
 
     #region Dropdown Binding Location
-    private void Drop1Bind()
+    private void BindLocations()
     {
-        string strCon = NORROZA.GlobalConnection.common();
+        string strCon = GlobalConnection.common();
         SqlConnection sqlCon = new SqlConnection(strCon);
         try
         {
@@ -228,10 +228,10 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                 sqlCom.Parameters.AddWithValue("@Name", txtMessName.Text);
                 sqlCom.Parameters.AddWithValue("@CanID", lblCanID.Text);
                 sqlCom.Parameters.AddWithValue("@Profession", drProfessional.SelectedItem.Text);
-                sqlCom.Parameters.AddWithValue("@Skill", drSkill.SelectedValue.ToString());
-                sqlCom.Parameters.AddWithValue("@Experience", drJobExp.SelectedValue.ToString());
-                sqlCom.Parameters.AddWithValue("@Location", drLocation.SelectedValue.ToString());
-                sqlCom.Parameters.AddWithValue("@ExperienceMax", drJobExp1.SelectedValue.ToString());
+                sqlCom.Parameters.AddWithValue("@Skill", drSkill.SelectedValue);
+                sqlCom.Parameters.AddWithValue("@Experience", drJobExp.SelectedValue);
+                sqlCom.Parameters.AddWithValue("@Location", drLocation.SelectedValue);
+                sqlCom.Parameters.AddWithValue("@ExperienceMax", drJobExp1.SelectedValue);
                 int iFlag = sqlCom.ExecuteNonQuery();
 
                 if (iFlag == 1)
@@ -271,7 +271,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
         }
         else
         {
-            DLMessenger.Caption = DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Maximum 5 Messengers Can Be Created</font>";
+            DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Maximum 5 Messengers Can Be Created</font>";
         }
     }
     #endregion
@@ -283,52 +283,49 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
         if (DLMessenger.SelectedIndex != -1)
         {
             string status = "1";
-            char[] delimiterChars = null;
+            char[] delimiterChars = new char[] { '/', '-' };
 
             string strJobProf = "";
-            char[] charSeparator = new char[] { '/', '-' };
-            delimiterChars = charSeparator;
             String[] jobprof = drProfessional.SelectedItem.Text.Split(delimiterChars);
 
             if (drProfessional.SelectedIndex != 0)
             {
-                int i = jobprof.Length;
-                switch (i)
+                switch (jobprof.Length)
                 {
                     case 1:
-                        strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%')";
+                        strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%')";
                         break;
                     case 2:
-                        strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim() + "%')";
+                        strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim() + "%')";
                         break;
                     case 3:
-                        strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                       + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%')";
+                        strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                       + "%' or JobProf like '%" + jobprof[2].Trim() + "%')";
                         break;
                     case 4:
-                        strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                      + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%' or JobProf like '%" + jobprof[3].ToString().Trim() + "%')";
+                        strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                      + "%' or JobProf like '%" + jobprof[2].Trim() + "%' or JobProf like '%" + jobprof[3].Trim() + "%')";
                         break;
                     case 5:
-                        strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                      + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%' or JobProf like '%" + jobprof[3].ToString().Trim()
-                                      + "%' or JobProf like '%" + jobprof[4].ToString().Trim() + "%')";
+                        strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                      + "%' or JobProf like '%" + jobprof[2].Trim() + "%' or JobProf like '%" + jobprof[3].Trim()
+                                      + "%' or JobProf like '%" + jobprof[4].Trim() + "%')";
                         break;
                 }
             }
             Session["JobProf"] = drProfessional.SelectedItem.Text + '$' + strJobProf;
-            Session["JobSkill"] = drSkill.SelectedValue.ToString();
+            Session["JobSkill"] = drSkill.SelectedValue;
             if (drJobExp.SelectedIndex != 0 && drJobExp1.SelectedIndex != 0)
             {
-                Session["JobExpMin"] = drJobExp.SelectedValue.ToString();
-                Session["JobExpMax"] = drJobExp1.SelectedValue.ToString();
+                Session["JobExpMin"] = drJobExp.SelectedValue;
+                Session["JobExpMax"] = drJobExp1.SelectedValue;
             }
             else
             {
                 Session["JobExpMin"] = null;
                 Session["JobExpMax"] = null;
             }
-            Session["JobLoc"] = drLocation.SelectedValue.ToString();
+            Session["JobLoc"] = drLocation.SelectedValue;
             Response.Redirect("SearchResult.aspx?status=" + status);
 
         }
@@ -380,7 +377,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                     DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Error While Deleting Messenger</font>";
                 }
             }
-            catch (SqlException ex)
+            catch (SqlException)
             {
                 DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Error While Creating Messenger</font>";
             }
@@ -446,7 +443,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
                     DLMessenger.EditItemIndex = e.Item.ItemIndex;
                 }
             }
-            catch (SqlException ex)
+            catch (SqlException)
             {
                 DLMessenger.Caption = "<img align=AbsMiddle src='http://www.jobportal.example/Job/image/cross.png'/><font color=red>Error While Editing Messenger</font>";
             }
@@ -486,33 +483,30 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
             this.ViewState["ExpMax"] = (lblExp.Text.Substring((lblExp.Text.IndexOf('-') + 2), 2)).Trim();
 
             string status = "1";
-            char[] delimiterChars = null;
+            char[] delimiterChars = new char[] { '/', '-' };
 
             string strJobProf = "";
-            char[] charSeparator = new char[] { '/', '-' };
-            delimiterChars = charSeparator;
             String[] jobprof = lblProfession.Text.Split(delimiterChars);
-            int i = jobprof.Length;
-            switch (i)
+            switch (jobprof.Length)
             {
                 case 1:
-                    strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%')";
+                    strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%')";
                     break;
                 case 2:
-                    strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim() + "%')";
+                    strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim() + "%')";
                     break;
                 case 3:
-                    strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                   + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%')";
+                    strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                   + "%' or JobProf like '%" + jobprof[2].Trim() + "%')";
                     break;
                 case 4:
-                    strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                  + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%' or JobProf like '%" + jobprof[3].ToString().Trim() + "%')";
+                    strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                  + "%' or JobProf like '%" + jobprof[2].Trim() + "%' or JobProf like '%" + jobprof[3].Trim() + "%')";
                     break;
                 case 5:
-                    strJobProf = "(JobProf like '%" + jobprof[0].ToString().Trim() + "%' or JobProf like '%" + jobprof[1].ToString().Trim()
-                                  + "%' or JobProf like '%" + jobprof[2].ToString().Trim() + "%' or JobProf like '%" + jobprof[3].ToString().Trim()
-                                  + "%' or JobProf like '%" + jobprof[4].ToString().Trim() + "%')";
+                    strJobProf = "(JobProf like '%" + jobprof[0].Trim() + "%' or JobProf like '%" + jobprof[1].Trim()
+                                  + "%' or JobProf like '%" + jobprof[2].Trim() + "%' or JobProf like '%" + jobprof[3].Trim()
+                                  + "%' or JobProf like '%" + jobprof[4].Trim() + "%')";
                     break;
             }
 
@@ -540,10 +534,9 @@ public partial class CreateJobMessenger : System.Web.UI.Page, System.Web.Session
             Label lblSkill = (Label)e.Item.FindControl("lblSkill");
             Label lblLocation = (Label)e.Item.FindControl("lblLocation");
             Label lblExp = (Label)e.Item.FindControl("lblExp");
-            Label lblExp1 = (Label)e.Item.FindControl("lblExp");
 
             this.ViewState["ExpMin"] = lblExp.Text.Substring(0, lblExp.Text.IndexOf(' '));//for Experience
-            this.ViewState["ExpMax"] = (lblExp1.Text.Substring((lblExp.Text.IndexOf('-') + 2), 2)).Trim();
+            this.ViewState["ExpMax"] = (lblExp.Text.Substring((lblExp.Text.IndexOf('-') + 2), 2)).Trim();
             this.ViewState["lblProf"] = lblProfession.Text;
             this.ViewState["lblSkill"] = lblSkill.Text;
             this.ViewState["lblLoc"] = lblLocation.Text;
