@@ -172,8 +172,7 @@ namespace ASP {
 
         public void ExperienceLabel_DataBinding(object sender, EventArgs e) {
             Label label = (Label)sender;
-            string experience = this.Eval("Experience") + " - " + this.Eval("ExperienceMax") + " Year(s)";
-            label.Text = Convert.ToString(experience, CultureInfo.CurrentCulture);
+            label.Text = this.Eval("Experience") + " - " + this.Eval("ExperienceMax") + " Year(s)";
         }
 
         private Label BuildLocationLabel() {

@@ -129,7 +129,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page
     /// <returns></returns>
     private int GetJobSeekerID()
     {
-        int intResult = 0; ;
+        int intResult = 0;
 
         DataSet dsCheckAuthentication = (DataSet)Session["CheckAuthentication"];
 
@@ -158,7 +158,7 @@ public partial class CreateJobMessenger : System.Web.UI.Page
     }
     #endregion
 
-    #region Envents
+    #region Events
     /// <summary>
     /// Event: Page_Load
     /// </summary>
@@ -185,11 +185,8 @@ public partial class CreateJobMessenger : System.Web.UI.Page
     /// <param name="e"></param>
     protected void lnkMessengerType_Click(object sender, EventArgs e)
     {
-        LinkButton lnkMessengerType;
-        lnkMessengerType = (LinkButton)sender;
-        string strtag;
-        strtag = Convert.ToString(lnkMessengerType.CommandArgument);
-        Response.Redirect(strtag);
+        LinkButton lnkMessengerType = (LinkButton)sender;
+        Response.Redirect(lnkMessengerType.CommandArgument);
     }
     /// <summary>
     /// Event: lnkUpdateMessenger_Click
